@@ -1,0 +1,54 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Configuration;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace text_expander.My
+{
+    [CompilerGenerated()]
+    [GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Advanced)]
+    internal sealed class MySettings : System.Configuration.ApplicationSettingsBase
+    {
+        private static MySettings defaultInstance = (MySettings)(SettingsBase.Synchronized(new MySettings()));
+
+        [DebuggerNonUserCode()]
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        private static void AutoSaveSettings(object sender, EventArgs e)
+        {
+            if (MyProject.Application.SaveMySettingsOnExit)
+            {
+                MySettingsProperty.Settings.Save();
+            }
+        }
+
+        public static MySettings Default
+        {
+            get
+            {
+                if (addedHandler == false)
+                {
+                    object obj = addedHandlerLockObject;
+                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
+                    lock (obj)
+                    {
+                        if (addedHandler == false)
+                        {
+                            MyProject.Application.Shutdown += AutoSaveSettings;
+                            addedHandler = true;
+                        }
+                    }
+                }
+                return defaultInstance;
+            }
+        }
+
+        private static bool addedHandler;
+
+        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+    }
+}
