@@ -13,6 +13,44 @@ using Microsoft.VisualBasic;
 
 namespace text_expander.My
 {
+    // The Visual Basic application framework's start: Main runs it, and it opens Form1 as the main form.
+    [GeneratedCode("MyTemplate", "11.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal partial class MyApplication : WindowsFormsApplicationBase
+    {
+        [STAThread()]
+        [DebuggerHidden()]
+        [EditorBrowsable(EditorBrowsableState.Advanced)]
+        internal static void Main(string[] Args)
+        {
+            MyProject.Application.Run(Args);
+        }
+
+        [DebuggerStepThrough()]
+        public MyApplication()
+        {
+            EnableVisualStyles = true;
+            SaveMySettingsOnExit = true;
+        }
+
+        [DebuggerStepThrough()]
+        protected override void OnCreateMainForm()
+        {
+            MainForm = MyProject.Forms.Form1;
+        }
+    }
+
+    [GeneratedCode("MyTemplate", "11.0.0.0")]
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    internal partial class MyComputer
+    {
+        [DebuggerHidden()]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public MyComputer()
+        {
+        }
+    }
+
     // Module used to define properties that are available in the My Namespace for consumption.
     [GeneratedCode("MyTemplate", "11.0.0.0")]
     [StandardModule()]

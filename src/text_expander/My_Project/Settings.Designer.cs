@@ -51,4 +51,20 @@ namespace text_expander.My
 
         private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
     }
+
+    [Microsoft.VisualBasic.HideModuleName()]
+    [DebuggerNonUserCode()]
+    [CompilerGenerated()]
+    [StandardModule()]
+    internal sealed class MySettingsProperty
+    {
+        [System.ComponentModel.Design.HelpKeyword("My.Settings")]
+        internal static MySettings Settings
+        {
+            get
+            {
+                return MySettings.Default;
+            }
+        }
+    }
 }
