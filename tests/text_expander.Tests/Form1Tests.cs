@@ -13,10 +13,9 @@ namespace text_expander.Tests
         [Fact]
         public void MainRunsForm1AsMainFormUntilItCloses()
         {
-            var application = new MyApplication();
             Form shown = null;
             int shutdowns = 0;
-            application.Shutdown += (sender, e) => shutdowns++;
+            MyProject.Application.Shutdown += (sender, e) => shutdowns++;
             EventHandler idle = null;
             idle = (sender, e) =>
             {
@@ -33,7 +32,7 @@ namespace text_expander.Tests
             };
             Application.Idle += idle;
 
-            application.Run(new string[0]);
+            MyApplication.Main(new string[0]);
 
             Assert.IsType<Form1>(shown);
             Assert.Equal("text expander", shown.Text);
