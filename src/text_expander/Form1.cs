@@ -33,8 +33,9 @@ namespace text_expander
         private void Button1_Click(object sender, EventArgs e)
         {
             //expanding the text
-            for (int p = 1; p <= Conversions.ToInteger(TextBox2.Text); p++)
-                RichTextBox1.Text = RichTextBox1.Text + '\r' + TextBox1.Text;
+            if (Information.IsNumeric(TextBox2.Text))
+                for (int p = 1; p <= Conversions.ToInteger(TextBox2.Text); p++)
+                    RichTextBox1.Text = RichTextBox1.Text + '\r' + TextBox1.Text;
         }
 
         //clear

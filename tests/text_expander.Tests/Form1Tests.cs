@@ -69,7 +69,7 @@ namespace text_expander.Tests
         }
 
         [Fact]
-        public void ExpandAppendsNothingForACountOfZeroAndThrowsForAnEmptyCount()
+        public void ExpandAppendsNothingForACountThatIsZeroOrNotANumber()
         {
             using (var form = ShownForm())
             {
@@ -79,7 +79,7 @@ namespace text_expander.Tests
                 Assert.Equal("", form.RichTextBox1.Text);
 
                 form.TextBox2.Text = "";
-                Assert.Throws<InvalidCastException>(() => form.Button1.PerformClick());
+                form.Button1.PerformClick();
                 Assert.Equal("", form.RichTextBox1.Text);
             }
         }
