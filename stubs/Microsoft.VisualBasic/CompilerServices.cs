@@ -34,17 +34,6 @@ namespace Microsoft.VisualBasic.CompilerServices
         }
     }
 
-    public sealed class ObjectFlowControl
-    {
-        public static void CheckForSyncLockOnValueType(object Expression)
-        {
-            if (Expression != null && Expression.GetType().IsValueType)
-            {
-                throw new ArgumentException("SyncLock can't be used on a value of the value type '" + Expression.GetType().Name + "'.");
-            }
-        }
-    }
-
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class DesignerGeneratedAttribute : Attribute
     {

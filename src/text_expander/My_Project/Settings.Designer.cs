@@ -32,9 +32,7 @@ namespace text_expander.My
             {
                 if (addedHandler == false)
                 {
-                    object obj = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    lock (obj)
+                    lock (addedHandlerLockObject)
                     {
                         if (addedHandler == false)
                         {
@@ -49,7 +47,7 @@ namespace text_expander.My
 
         private static bool addedHandler;
 
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
     }
 
     [Microsoft.VisualBasic.HideModuleName()]
