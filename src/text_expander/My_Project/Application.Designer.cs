@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.ApplicationServices;
@@ -129,7 +128,7 @@ namespace text_expander.My
                 {
                     if (ReferenceEquals(value, this.m_Form1))
                         return;
-                    if ((value != null))
+                    if (value != null)
                     {
                         throw new ArgumentException("Property can only be set to Nothing");
                     }
@@ -177,7 +176,7 @@ namespace text_expander.My
             [EditorBrowsable(EditorBrowsableState.Never)]
             public override bool Equals(object o)
             {
-                return base.Equals(RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -228,7 +227,7 @@ namespace text_expander.My
             [EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden()]
             public override bool Equals(object o)
             {
-                return base.Equals(RuntimeHelpers.GetObjectValue(o));
+                return base.Equals(o);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden()]
