@@ -148,19 +148,17 @@ namespace text_expander
             set
             {
                 EventHandler value1 = new EventHandler(TextBox1_TextChanged);
-                var TextBox1 = _TextBox1;
-                if (!object.ReferenceEquals(TextBox1, value))
+                if (!object.ReferenceEquals(_TextBox1, value))
                 {
-                    if (TextBox1 != null)
+                    if (_TextBox1 != null)
                     {
-                        TextBox1.TextChanged -= value1;
+                        _TextBox1.TextChanged -= value1;
                     }
 
                     _TextBox1 = value;
-                    TextBox1 = _TextBox1;
-                    if (TextBox1 != null)
+                    if (_TextBox1 != null)
                     {
-                        TextBox1.TextChanged += value1;
+                        _TextBox1.TextChanged += value1;
                     }
                 }
             }
@@ -195,21 +193,15 @@ namespace text_expander
             set
             {
                 EventHandler value1 = new EventHandler(TextBox2_TextChanged);
+                if (_TextBox2 != null)
                 {
-                    var withBlock = _TextBox2;
-                    if (withBlock != null)
-                    {
-                        withBlock.TextChanged -= value1;
-                    }
+                    _TextBox2.TextChanged -= value1;
+                }
 
-                    _TextBox2 = value;
-                    {
-                        var withBlock1 = _TextBox2;
-                        if (withBlock1 != null)
-                        {
-                            withBlock1.TextChanged += value1;
-                        }
-                    }
+                _TextBox2 = value;
+                if (_TextBox2 != null)
+                {
+                    _TextBox2.TextChanged += value1;
                 }
             }
         }
@@ -227,19 +219,17 @@ namespace text_expander
             set
             {
                 EventHandler value1 = new EventHandler(Button1_Click);
-                var Button1 = _Button1;
-                if (!object.ReferenceEquals(Button1, value))
+                if (!object.ReferenceEquals(_Button1, value))
                 {
-                    if (Button1 != null)
+                    if (_Button1 != null)
                     {
-                        Button1.Click -= value1;
+                        _Button1.Click -= value1;
                     }
 
                     _Button1 = value;
-                    Button1 = _Button1;
-                    if (Button1 != null)
+                    if (_Button1 != null)
                     {
-                        Button1.Click += value1;
+                        _Button1.Click += value1;
                     }
                 }
             }
@@ -274,21 +264,15 @@ namespace text_expander
             set
             {
                 EventHandler value1 = new EventHandler(Label2_Click);
+                if (_Label2 != null)
                 {
-                    var withBlock = _Label2;
-                    if (withBlock != null)
-                    {
-                        withBlock.Click -= value1;
-                    }
+                    _Label2.Click -= value1;
+                }
 
-                    _Label2 = value;
-                    {
-                        var withBlock1 = _Label2;
-                        if (withBlock1 != null)
-                        {
-                            withBlock1.Click += value1;
-                        }
-                    }
+                _Label2 = value;
+                if (_Label2 != null)
+                {
+                    _Label2.Click += value1;
                 }
             }
         }
@@ -306,19 +290,17 @@ namespace text_expander
             set
             {
                 EventHandler value1 = new EventHandler(Button2_Click);
-                var Button2 = _Button2;
-                if (!object.ReferenceEquals(Button2, value))
+                if (!object.ReferenceEquals(_Button2, value))
                 {
-                    if (Button2 != null)
+                    if (_Button2 != null)
                     {
-                        Button2.Click -= value1;
+                        _Button2.Click -= value1;
                     }
 
                     _Button2 = value;
-                    Button2 = _Button2;
-                    if (Button2 != null)
+                    if (_Button2 != null)
                     {
-                        Button2.Click += value1;
+                        _Button2.Click += value1;
                     }
                 }
             }
